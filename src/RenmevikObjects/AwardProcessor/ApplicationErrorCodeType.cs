@@ -1,0 +1,9 @@
+namespace Renmevik.RenmevikObjects.AwardProcessor {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/awardprocessor/service/v3/")]
+    public enum ApplicationErrorCodeType {
+        
+        SystemError,
+    }
+}
