@@ -1141,15 +1141,15 @@ namespace Renmevik
                                     addresItem.addressLine3 = address.AddressLine3;
                                 }
 
-                                if (null != address.AddressType)
+                                if (null != address.AddressType1)
                                 {
                                     // Only the address types "H" and "W" are mapped. Any other
                                     // type leaves addressType unset.
-                                    if (address.AddressType.ToString().Equals("H"))
+                                    if (address.AddressType1.ToString().Equals("H"))
                                     {
                                         addresItem.addressType = "HOME";
                                     }
-                                    else if (address.AddressType.ToString().Equals("W"))
+                                    else if (address.AddressType1.ToString().Equals("W"))
                                     {
                                         addresItem.addressType = "WORK";
                                     }
@@ -1416,15 +1416,15 @@ namespace Renmevik
                                     addresItem.addressLine3 = address.AddressLine3;
                                 }
 
-                                if (null != address.AddressType)
+                                if (null != address.AddressType1)
                                 {
                                     // AddressType is compared with Equals directly, without
                                     // ToString, unlike the account-info mapping.
-                                    if (address.AddressType.Equals("H"))
+                                    if (address.AddressType1.Equals("H"))
                                     {
                                         addresItem.addressType = "HOME";
                                     }
-                                    else if (address.AddressType.Equals("W"))
+                                    else if (address.AddressType1.Equals("W"))
                                     {
                                         addresItem.addressType = "WORK";
                                     }
@@ -1868,12 +1868,10 @@ namespace Renmevik
                         {
                             serviceStatus = this.PopulateStatus(ErrorFields.UNKNOWN_ERROR, null, false);
 
-                            if (messageFault.Reason != null && messageFault.Reason.Translations != null && messageFault.Reason.Translations.Count > 0)
+                            // Only the translation matching the current culture is public on this WCF client.
+                            if (messageFault.Reason != null)
                             {
-                                foreach (var item in messageFault.Reason.Translations)
-                                {
-                                    serviceStatus.DetailedMessage.Add(item.Text);
-                                }
+                                serviceStatus.DetailedMessage.Add(messageFault.Reason.GetMatchingTranslation().Text);
                             }
                         }
                     }
@@ -1969,12 +1967,10 @@ namespace Renmevik
                             {
                                 serviceStatus = this.PopulateStatus(ErrorFields.UNKNOWN_ERROR, null, false);
 
-                                if (messageFault.Reason != null && messageFault.Reason.Translations != null && messageFault.Reason.Translations.Count > 0)
+                                // Only the translation matching the current culture is public on this WCF client.
+                                if (messageFault.Reason != null)
                                 {
-                                    foreach (var item in messageFault.Reason.Translations)
-                                    {
-                                        serviceStatus.DetailedMessage.Add(item.Text);
-                                    }
+                                    serviceStatus.DetailedMessage.Add(messageFault.Reason.GetMatchingTranslation().Text);
                                 }
                             }
                         }

@@ -215,18 +215,6 @@ namespace Renmevik.RenmevikObjects.AwardProcessor {
         public MSAwardProcessorPortType_v3Client() {
         }
         
-        public MSAwardProcessorPortType_v3Client(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public MSAwardProcessorPortType_v3Client(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public MSAwardProcessorPortType_v3Client(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public MSAwardProcessorPortType_v3Client(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
@@ -482,5 +470,870 @@ namespace Renmevik.RenmevikObjects.AwardProcessor {
             Renmevik.RenmevikObjects.AwardProcessor.GetAwardDetailsByAwardCodeResponse retVal = ((Renmevik.RenmevikObjects.AwardProcessor.IMSAwardProcessorPortType_v3)(this)).GetAwardDetailsByAwardCode(inValue);
             return retVal.GetAwardDetailsByAwardCodeResponse1;
         }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class Ping {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="Ping", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.PingType Ping1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class PingResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="PingResponse", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.PingResponseType PingResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class FindAwardsByRoomPool {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindAwardsByRoomPool", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.FindAwardsByRoomPoolType FindAwardsByRoomPool1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class FindAwardsByRoomPoolResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindAwardsByRoomPoolResponse", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.FindAwardsByRoomPoolResponseType FindAwardsByRoomPoolResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CalcAwardsForRoomPoolChange {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CalcAwardsForRoomPoolChange", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.CalcAwardsForRoomPoolChangeType CalcAwardsForRoomPoolChange1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CalcAwardsForRoomPoolChangeResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CalcAwardsForRoomPoolChangeResponse", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.CalcAwardsForRoomPoolChangeResponseType CalcAwardsForRoomPoolChangeResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CalcPointsForRoomNightChange {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CalcPointsForRoomNightChange", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.CalcPointsForRoomNightChangeType CalcPointsForRoomNightChange1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CalcPointsForRoomNightChangeResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CalcPointsForRoomNightChangeResponse", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.CalcPointsForRoomNightChangeResponseType CalcPointsForRoomNightChangeResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class FindAwardsByMonetaryAmt {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindAwardsByMonetaryAmt", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.FindAwardsByMonetaryAmtType FindAwardsByMonetaryAmt1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class FindAwardsByMonetaryAmtResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindAwardsByMonetaryAmtResponse", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.FindAwardsByMonetaryAmtResponseType FindAwardsByMonetaryAmtResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CalcAwardsForMonetaryAmtChange {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CalcAwardsForMonetaryAmtChange", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.CalcAwardsForMonetaryAmtChangeType CalcAwardsForMonetaryAmtChange1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CalcAwardsForMonetaryAmtChangeResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CalcAwardsForMonetaryAmtChangeResponse", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.CalcAwardsForMonetaryAmtChangeResponseType CalcAwardsForMonetaryAmtChangeResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class FindAwardsByCategory {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindAwardsByCategory", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.FindAwardsByCategoryType FindAwardsByCategory1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class FindAwardsByCategoryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindAwardsByCategoryResponse", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.FindAwardsByCategoryResponseType FindAwardsByCategoryResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class FindAwardsByRateCode {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindAwardsByRateCode", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.FindAwardsByRateCodeType FindAwardsByRateCode1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class FindAwardsByRateCodeResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="FindAwardsByRateCodeResponse", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.FindAwardsByRateCodeResponseType FindAwardsByRateCodeResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetCertsByMember {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCertsByMember", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.GetCertsByMemberType GetCertsByMember1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetCertsByMemberResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCertsByMemberResponse", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.GetCertsByMemberResponseType GetCertsByMemberResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetCertsForResv {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCertsForResv", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.GetCertsForResvType GetCertsForResv1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetCertsForResvResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCertsForResvResponse", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.GetCertsForResvResponseType GetCertsForResvResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class MatchCertsForResv {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="MatchCertsForResv", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.MatchCertsForResvType MatchCertsForResv1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class MatchCertsForResvResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="MatchCertsForResvResponse", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.MatchCertsForResvResponseType MatchCertsForResvResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class OrderAwardByPoints {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="OrderAwardByPoints", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.OrderAwardByPointsType OrderAwardByPoints1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class OrderAwardByPointsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="OrderAwardByPointsResponse", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.OrderAwardByPointsResponseType OrderAwardByPointsResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class OrderAwardByAwardCode {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="OrderAwardByAwardCode", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.OrderAwardByAwardCodeType OrderAwardByAwardCode1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class OrderAwardByAwardCodeResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="OrderAwardByAwardCodeResponse", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.OrderAwardByAwardCodeResponseType OrderAwardByAwardCodeResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class AttachCertsToResv {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AttachCertsToResv", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.AttachCertsToResvType AttachCertsToResv1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class AttachCertsToResvResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AttachCertsToResvResponse", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.AttachCertsToResvResponseType AttachCertsToResvResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CancelCertsByResvCert {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CancelCertsByResvCert", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.CancelCertsByResvCertType CancelCertsByResvCert1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CancelCertsByResvCertResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CancelCertsByResvCertResponse", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.CancelCertsByResvCertResponseType CancelCertsByResvCertResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class ModifyCertsByResvCert {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ModifyCertsByResvCert", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.ModifyCertsByResvCertType ModifyCertsByResvCert1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class ModifyCertsByResvCertResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ModifyCertsByResvCertResponse", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.ModifyCertsByResvCertResponseType ModifyCertsByResvCertResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CalcAwardsForRoomNightChange {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CalcAwardsForRoomNightChange", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.CalcAwardsForRoomNightChangeType CalcAwardsForRoomNightChange1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class CalcAwardsForRoomNightChangeResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CalcAwardsForRoomNightChangeResponse", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.CalcAwardsForRoomNightChangeResponseType CalcAwardsForRoomNightChangeResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class ApplySettlementCredit {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ApplySettlementCredit", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.ApplySettlementCreditType ApplySettlementCredit1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class ApplySettlementCreditResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ApplySettlementCreditResponse", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.ApplySettlementCreditResponseType ApplySettlementCreditResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetCertDeliveryDefault {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetCertDeliveryDefault", Namespace="http://ms.loyalty.example/awardprocessor/service/v3/", Order=0)]
+        public Renmevik.RenmevikObjects.AwardProcessor.GetCertDeliveryDefaultType GetCertDeliveryDefault1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class OrderAwardByPointsType {
+        
+        public Renmevik.RenmevikObjects.AwardProcessor.MessagePropertiesType MessageProperties;
+        
+        public Renmevik.RenmevikObjects.AwardProcessor.OrderAwardByPointsParmType RequestParameters;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class MessagePropertiesType {
+        
+        public Renmevik.RenmevikObjects.AwardProcessor.SourceSystemType SourceSystem;
+        
+        public string SourceSubsystem;
+        
+        public string OperatorId;
+        
+        public string ClientCorrelationID;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class SourceSystemType {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class OrderAwardByPointsParmType {
+        
+        public Renmevik.RenmevikObjects.AwardProcessor.UniqueCustomerID_Type_v2 UniqueId;
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("PointsAwardParm", IsNullable=false)]
+        public Renmevik.RenmevikObjects.AwardProcessor.PointsAwardParmType[] PointsAwardParmList;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class PointsAwardParmType {
+        
+        public string ListPositionIdentifier;
+        
+        public string AwardScheduleType;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string PointsCost;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class UniqueCustomerID_Type_v2 {
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string typeCode;
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class OrderAwardByPointsResponseType {
+        
+        public Renmevik.RenmevikObjects.AwardProcessor.OrderAwardByPointsReturnType OrderAwardByPointsReturn;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class OrderAwardByPointsReturnType {
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("PointsAward", IsNullable=false)]
+        public Renmevik.RenmevikObjects.AwardProcessor.PointsAwardType[] PointsAwardList;
+        
+        public string ClientCorrelationID;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class PointsAwardType {
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Certificate", IsNullable=false)]
+        public Renmevik.RenmevikObjects.AwardProcessor.CertificateType[] CertificateList;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class CertificateType {
+        
+        public Renmevik.RenmevikObjects.AwardProcessor.CertNumberType CertificateNbr;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class CertNumberType {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class DataValidationFailureFaultType {
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("ValidationError", IsNullable=false)]
+        public Renmevik.RenmevikObjects.AwardProcessor.ValidationErrorType[] ValidationErrorList;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class ValidationErrorType {
+        
+        public string ErrorCode;
+        
+        public string ErrorString;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class MessageBodyValidationFailureFaultType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class ApplicationFaultType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class ServiceUnavailableFaultType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class ExtensibleContentType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class SimpleAwardCodeParmType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class AwardTravelPartnerType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class PingType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class PingResponseType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class FindAwardsByRoomPoolType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class FindAwardsByRoomPoolResponseType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class CalcAwardsForRoomPoolChangeType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class CalcAwardsForRoomPoolChangeResponseType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class CalcPointsForRoomNightChangeType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class CalcPointsForRoomNightChangeResponseType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class FindAwardsByMonetaryAmtType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class FindAwardsByMonetaryAmtResponseType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class CalcAwardsForMonetaryAmtChangeType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class CalcAwardsForMonetaryAmtChangeResponseType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class FindAwardsByCategoryType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class FindAwardsByCategoryResponseType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class FindAwardsByRateCodeType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class FindAwardsByRateCodeResponseType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class GetCertsByMemberType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class GetCertsByMemberResponseType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class GetCertsForResvType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class GetCertsForResvResponseType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class MatchCertsForResvType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class MatchCertsForResvResponseType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class OrderAwardByAwardCodeType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class OrderAwardByAwardCodeResponseType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class AttachCertsToResvType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class AttachCertsToResvResponseType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class CancelCertsByResvCertType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class CancelCertsByResvCertResponseType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class ModifyCertsByResvCertType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class ModifyCertsByResvCertResponseType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class CalcAwardsForRoomNightChangeType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class CalcAwardsForRoomNightChangeResponseType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class ApplySettlementCreditType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class ApplySettlementCreditResponseType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class GetCertDeliveryDefaultType {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.loyalty.example/awardprocessor/service/v3/")]
+    public class GetCertDeliveryDefaultResponseType {
     }
 }

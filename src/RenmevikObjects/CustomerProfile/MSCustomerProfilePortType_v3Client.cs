@@ -19,18 +19,6 @@ namespace Renmevik.RenmevikObjects.CustomerProfile {
         public MSCustomerProfilePortType_v3Client() {
         }
         
-        public MSCustomerProfilePortType_v3Client(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public MSCustomerProfilePortType_v3Client(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public MSCustomerProfilePortType_v3Client(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public MSCustomerProfilePortType_v3Client(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

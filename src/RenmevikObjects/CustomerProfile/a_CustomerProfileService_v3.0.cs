@@ -1193,4 +1193,805 @@ namespace Renmevik.RenmevikObjects.CustomerProfile {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public class GetProfile {
+        
+        [MessageBodyMemberAttribute(Name="GetProfile", Namespace="http://ms.lodging.example/customer/profile/service/v3/", Order=0)]
+        public GetProfileType GetProfile1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public class GetProfileResponse {
+        
+        [MessageBodyMemberAttribute(Name="GetProfileResponse", Namespace="http://ms.lodging.example/customer/profile/service/v3/", Order=0)]
+        public ProfileResponseType GetProfileResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public class DeactivateProfile {
+        
+        [MessageBodyMemberAttribute(Name="DeactivateProfile", Namespace="http://ms.lodging.example/customer/profile/service/v3/", Order=0)]
+        public DeactivateProfileType DeactivateProfile1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public class DeactivateProfileResponse {
+        
+        [MessageBodyMemberAttribute(Name="DeactivateProfileResponse", Namespace="http://ms.lodging.example/customer/profile/service/v3/", Order=0)]
+        public DeactivateProfileResponseType DeactivateProfileResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public class ManageEmailSubscription {
+        
+        [MessageBodyMemberAttribute(Name="ManageEmailSubscription", Namespace="http://ms.lodging.example/customer/profile/service/v3/", Order=0)]
+        public ManageEmailSubscriptionType ManageEmailSubscription1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public class ManageEmailSubscriptionResponse {
+        
+        [MessageBodyMemberAttribute(Name="ManageEmailSubscriptionResponse", Namespace="http://ms.lodging.example/customer/profile/service/v3/", Order=0)]
+        public ManageEmailSubscriptionResponseType ManageEmailSubscriptionResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public class ProfileSearch {
+        
+        [MessageBodyMemberAttribute(Name="ProfileSearch", Namespace="http://ms.lodging.example/customer/profile/service/v3/", Order=0)]
+        public ProfileSearchType ProfileSearch1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public class ProfileSearchResponse {
+        
+        [MessageBodyMemberAttribute(Name="ProfileSearchResponse", Namespace="http://ms.lodging.example/customer/profile/service/v3/", Order=0)]
+        public ProfileSearchResponseType ProfileSearchResponse1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public class Ping {
+        
+        [MessageBodyMemberAttribute(Name="Ping", Namespace="http://ms.lodging.example/customer/profile/service/v3/", Order=0)]
+        public PingType Ping1;
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public class PingResponse {
+        
+        [MessageBodyMemberAttribute(Name="PingResponse", Namespace="http://ms.lodging.example/customer/profile/service/v3/", Order=0)]
+        public PingResponseType PingResponse1;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetProfileType {
+        private MessagePropertiesType messagePropertiesField;
+        
+        private TypedUniqueCustomerID_Type_v2 uniqueIDField;
+        
+        private string[] profileComponentCodeListField;
+        
+        public MessagePropertiesType MessageProperties {
+            get {
+                return this.messagePropertiesField;
+            }
+            set {
+                this.messagePropertiesField = value;
+            }
+        }
+        
+        public TypedUniqueCustomerID_Type_v2 UniqueID {
+            get {
+                return this.uniqueIDField;
+            }
+            set {
+                this.uniqueIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("ProfileComponentCode", IsNullable=false)]
+        public string[] ProfileComponentCodeList {
+            get {
+                return this.profileComponentCodeListField;
+            }
+            set {
+                this.profileComponentCodeListField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class MessagePropertiesType {
+        private string sourceSystemCodeField;
+        
+        private string sourceSubsystemCodeField;
+        
+        private string operatorIDField;
+        
+        public string SourceSystemCode {
+            get {
+                return this.sourceSystemCodeField;
+            }
+            set {
+                this.sourceSystemCodeField = value;
+            }
+        }
+        
+        public string SourceSubsystemCode {
+            get {
+                return this.sourceSubsystemCodeField;
+            }
+            set {
+                this.sourceSubsystemCodeField = value;
+            }
+        }
+        
+        public string OperatorID {
+            get {
+                return this.operatorIDField;
+            }
+            set {
+                this.operatorIDField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class TypedUniqueCustomerID_Type_v2 {
+        private string typeCodeField;
+        
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="typeCode")]
+        public string TypeCode {
+            get {
+                return this.typeCodeField;
+            }
+            set {
+                this.typeCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ProfileResponseType {
+        private ProfileReturnType profileReturnField;
+        
+        public ProfileReturnType ProfileReturn {
+            get {
+                return this.profileReturnField;
+            }
+            set {
+                this.profileReturnField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ProfileReturnType {
+        private TypedUniqueCustomerID_Type_v2 uniqueIDField;
+        
+        private CustomerInfoType customerInfoField;
+        
+        private RewardsInfoType rewardsInfoField;
+        
+        public TypedUniqueCustomerID_Type_v2 UniqueID {
+            get {
+                return this.uniqueIDField;
+            }
+            set {
+                this.uniqueIDField = value;
+            }
+        }
+        
+        public CustomerInfoType CustomerInfo {
+            get {
+                return this.customerInfoField;
+            }
+            set {
+                this.customerInfoField = value;
+            }
+        }
+        
+        public RewardsInfoType RewardsInfo {
+            get {
+                return this.rewardsInfoField;
+            }
+            set {
+                this.rewardsInfoField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CustomerInfoType {
+        private NameComponentType nameComponentField;
+        
+        private AddressComponentType addressComponentField;
+        
+        private PhoneComponentType phoneComponentField;
+        
+        private EmailComponentType emailComponentField;
+        
+        public NameComponentType NameComponent {
+            get {
+                return this.nameComponentField;
+            }
+            set {
+                this.nameComponentField = value;
+            }
+        }
+        
+        public AddressComponentType AddressComponent {
+            get {
+                return this.addressComponentField;
+            }
+            set {
+                this.addressComponentField = value;
+            }
+        }
+        
+        public PhoneComponentType PhoneComponent {
+            get {
+                return this.phoneComponentField;
+            }
+            set {
+                this.phoneComponentField = value;
+            }
+        }
+        
+        public EmailComponentType EmailComponent {
+            get {
+                return this.emailComponentField;
+            }
+            set {
+                this.emailComponentField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class NameComponentType {
+        private NameType nameField;
+        
+        public NameType Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class AddressComponentType {
+        private AddressType[] addressListField;
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Address", IsNullable=false)]
+        public AddressType[] AddressList {
+            get {
+                return this.addressListField;
+            }
+            set {
+                this.addressListField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class PhoneComponentType {
+        private PhoneType[] phoneListField;
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Phone", IsNullable=false)]
+        public PhoneType[] PhoneList {
+            get {
+                return this.phoneListField;
+            }
+            set {
+                this.phoneListField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class PhoneType {
+        private string phoneType1Field;
+        
+        private string phoneNumberField;
+        
+        private string phoneExtensionField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("PhoneType")]
+        public string PhoneType1 {
+            get {
+                return this.phoneType1Field;
+            }
+            set {
+                this.phoneType1Field = value;
+            }
+        }
+        
+        public string PhoneNumber {
+            get {
+                return this.phoneNumberField;
+            }
+            set {
+                this.phoneNumberField = value;
+            }
+        }
+        
+        public string PhoneExtension {
+            get {
+                return this.phoneExtensionField;
+            }
+            set {
+                this.phoneExtensionField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class EmailComponentType {
+        private EmailType[] emailListField;
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("Email", IsNullable=false)]
+        public EmailType[] EmailList {
+            get {
+                return this.emailListField;
+            }
+            set {
+                this.emailListField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class EmailType {
+        private string emailAddressField;
+        
+        public string EmailAddress {
+            get {
+                return this.emailAddressField;
+            }
+            set {
+                this.emailAddressField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class RewardsInfoType {
+        private RewardsAccountComponentType rewardsAccountComponentField;
+        
+        private RewardsPreferredProgramComponentType rewardsPreferredProgramComponentField;
+        
+        public RewardsAccountComponentType RewardsAccountComponent {
+            get {
+                return this.rewardsAccountComponentField;
+            }
+            set {
+                this.rewardsAccountComponentField = value;
+            }
+        }
+        
+        public RewardsPreferredProgramComponentType RewardsPreferredProgramComponent {
+            get {
+                return this.rewardsPreferredProgramComponentField;
+            }
+            set {
+                this.rewardsPreferredProgramComponentField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class RewardsAccountComponentType {
+        private RewardsAccountInfoType rewardsAccountInfoField;
+        
+        public RewardsAccountInfoType RewardsAccountInfo {
+            get {
+                return this.rewardsAccountInfoField;
+            }
+            set {
+                this.rewardsAccountInfoField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class RewardsAccountInfoType {
+        private long currentBalanceField;
+        
+        private string levelCodeField;
+        
+        private string levelTypeCodeField;
+        
+        private System.DateTime levelChangeDateField;
+        
+        private AccountStatusType accountStatusField;
+        
+        public long CurrentBalance {
+            get {
+                return this.currentBalanceField;
+            }
+            set {
+                this.currentBalanceField = value;
+            }
+        }
+        
+        public string LevelCode {
+            get {
+                return this.levelCodeField;
+            }
+            set {
+                this.levelCodeField = value;
+            }
+        }
+        
+        public string LevelTypeCode {
+            get {
+                return this.levelTypeCodeField;
+            }
+            set {
+                this.levelTypeCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime LevelChangeDate {
+            get {
+                return this.levelChangeDateField;
+            }
+            set {
+                this.levelChangeDateField = value;
+            }
+        }
+        
+        public AccountStatusType AccountStatus {
+            get {
+                return this.accountStatusField;
+            }
+            set {
+                this.accountStatusField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class AccountStatusType {
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class RewardsPreferredProgramComponentType {
+        private RewardProgramDetailType[] rewardProgramsListField;
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("RewardProgram", IsNullable=false)]
+        public RewardProgramDetailType[] RewardProgramsList {
+            get {
+                return this.rewardProgramsListField;
+            }
+            set {
+                this.rewardProgramsListField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class RewardProgramDetailType {
+        private string rewardsProgramIDField;
+        
+        private bool preferredProgramFlagField;
+        
+        public string RewardsProgramID {
+            get {
+                return this.rewardsProgramIDField;
+            }
+            set {
+                this.rewardsProgramIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="preferredProgramFlag")]
+        public bool PreferredProgramFlag {
+            get {
+                return this.preferredProgramFlagField;
+            }
+            set {
+                this.preferredProgramFlagField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class UpdateProfileType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ProfileSearchType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ProfileSearchResponseType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ManageEmailSubscriptionType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ManageEmailSubscriptionResponseType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class PingType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class PingResponseType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ServiceSuccessReturnType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ExtensibleContentType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GroupType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class RewardsProgramEarningPrefType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class SI_UpdatableAddressType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class PersonalInfoComponentType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CreditCardComponentType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CommPrefComponentType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ResPrefComponentType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class MarketingQuestionComponentType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CustomerRequestComponentType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class AssociationComponentType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ImplicitUpdatableUpdatableGroupComponentType {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms.lodging.example/customer/profile/service/v3/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ImplicitUpdatableEmailComponentType {
+    }
 }

@@ -1,0 +1,63 @@
+// Stand-in for the loyalty host platform's performance-event entities (Obvifen.MMS.Entities.Performance):
+// only the types and members that the plug-in calls.
+namespace Obvifen.MMS.Entities.Performance.Interfaces
+{
+    using System;
+
+    public interface IEvent
+    {
+        MMSEvent ParentEvent { get; set; }
+
+        Guid EventID { get; set; }
+
+        Guid TransactionID { get; set; }
+
+        int ServiceID { get; set; }
+
+        string ClientName { get; set; }
+
+        DateTime StartDateTime { get; set; }
+
+        DateTime EndDateTime { get; set; }
+
+        Mode Mode { get; set; }
+    }
+}
+
+namespace Obvifen.MMS.Entities.Performance
+{
+    using System;
+    using Obvifen.MMS.Entities.Performance.Interfaces;
+
+    public enum Mode
+    {
+        START,
+        END,
+        ERROR,
+    }
+
+    public enum Severity
+    {
+        INFO,
+        CRITICAL,
+    }
+
+    public class MMSEvent : IEvent
+    {
+        public MMSEvent ParentEvent { get; set; }
+
+        public Guid EventID { get; set; }
+
+        public Guid TransactionID { get; set; }
+
+        public int ServiceID { get; set; }
+
+        public string ClientName { get; set; }
+
+        public DateTime StartDateTime { get; set; }
+
+        public DateTime EndDateTime { get; set; }
+
+        public Mode Mode { get; set; }
+    }
+}
