@@ -212,7 +212,8 @@ namespace Renmevik.RenmevikObjects.AwardProcessor {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class MSAwardProcessorPortType_v3Client : System.ServiceModel.ClientBase<Renmevik.RenmevikObjects.AwardProcessor.IMSAwardProcessorPortType_v3>, Renmevik.RenmevikObjects.AwardProcessor.IMSAwardProcessorPortType_v3 {
         
-        public MSAwardProcessorPortType_v3Client() {
+        public MSAwardProcessorPortType_v3Client() : 
+                base(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress(System.Environment.GetEnvironmentVariable("RENMEVIK_AWARDPROCESSOR_URL"))) {
         }
         
         public MSAwardProcessorPortType_v3Client(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 

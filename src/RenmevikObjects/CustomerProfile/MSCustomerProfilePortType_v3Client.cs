@@ -16,7 +16,8 @@ namespace Renmevik.RenmevikObjects.CustomerProfile {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class MSCustomerProfilePortType_v3Client : System.ServiceModel.ClientBase<Renmevik.RenmevikObjects.CustomerProfile.IMSCustomerProfilePortType_v3>, Renmevik.RenmevikObjects.CustomerProfile.IMSCustomerProfilePortType_v3 {
         
-        public MSCustomerProfilePortType_v3Client() {
+        public MSCustomerProfilePortType_v3Client() : 
+                base(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress(System.Environment.GetEnvironmentVariable("RENMEVIK_CUSTOMERPROFILE_URL"))) {
         }
         
         public MSCustomerProfilePortType_v3Client(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
