@@ -172,6 +172,25 @@ namespace Renmevik.Tests
         }
 
         [Fact]
+        public void ProviderFaultWithoutDetailIsAnUnknownErrorWithItsMessage()
+        {
+            Environment.SetEnvironmentVariable("RENMEVIK_CUSTOMERPROFILE_URL", this.server.AwardProcessorUrl);
+            Environment.SetEnvironmentVariable("RENMEVIK_AWARDPROCESSOR_URL", this.server.CustomerProfileUrl);
+
+            ServiceStatus[] statuses =
+            {
+                this.service.Demographics(Request(new ParticipantIdentity { accountIdentifier = "100000001" })).status,
+                this.service.RedeemPoints(Redemption("100000001", 10)).status,
+            };
+
+            foreach (ServiceStatus status in statuses)
+            {
+                Assert.Equal(Code(ErrorFields.UNKNOWN_ERROR), status.StatusCode);
+                Assert.Contains("is not served at", Assert.Single(status.DetailedMessage));
+            }
+        }
+
+        [Fact]
         public void RedeemPointsWithoutAppDataIsAProcessFailure()
         {
             ImplementationDataObject request = Redemption("100000001", 10);
