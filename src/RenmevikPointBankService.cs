@@ -975,12 +975,13 @@ namespace Renmevik
                 // The start time is reset just before the call, so the logged duration excludes
                 // the request logging above.
                 this.ProviderEvent.StartDateTime = DateTime.Now;
+                MSCustomerProfilePortType_v3Client _profileServiceClient = null;
                 try
                 {
                     // FaultException is caught before TimeoutException and Exception. Typed faults
                     // derive from it and are handled here, and only faults replace the status
                     // wholesale.
-                    MSCustomerProfilePortType_v3Client _profileServiceClient = new MSCustomerProfilePortType_v3Client();
+                    _profileServiceClient = new MSCustomerProfilePortType_v3Client();
                     response = _profileServiceClient.GetProfile(request);
                 }
                 catch (FaultException ex)
@@ -1005,6 +1006,15 @@ namespace Renmevik
                     this.AccountInfoResponseHelper.AppendError(ErrorFields.SUBSYTEM_EXCEPTION, new Dictionary<string, string> { });
                     EventServiceHelper.MakeLogEntry("ProcessingError", this.ProviderEvent, ex, AppDomain.CurrentDomain.FriendlyName, Severity.CRITICAL);
                     return this.AccountInfoResponseHelper.Response;
+                }
+                finally
+                {
+                    // Once the call has returned or failed no request is pending, so Abort releases
+                    // the channel at once and, unlike Close, cannot throw over the status set above.
+                    if (null != _profileServiceClient)
+                    {
+                        _profileServiceClient.Abort();
+                    }
                 }
 
                 // UpdateProviderEvent runs before logging, so the END record carries the end time.
@@ -1308,9 +1318,10 @@ namespace Renmevik
                 EventServiceHelper.MakeLogEntry("Sending GetProfile request to Renmevik", this.ProviderEvent, AppDomain.CurrentDomain.FriendlyName, request, Obvifen.MMS.Entities.Performance.Severity.INFO);
 
                 this.ProviderEvent.StartDateTime = DateTime.Now;
+                MSCustomerProfilePortType_v3Client _profileServiceClient = null;
                 try
                 {
-                    MSCustomerProfilePortType_v3Client _profileServiceClient = new MSCustomerProfilePortType_v3Client();
+                    _profileServiceClient = new MSCustomerProfilePortType_v3Client();
                     response = _profileServiceClient.GetProfile(request);
                 }
                 catch (FaultException ex)
@@ -1333,6 +1344,15 @@ namespace Renmevik
                     this.DemographicsResponseHelper.AppendError(ErrorFields.SUBSYTEM_EXCEPTION, new Dictionary<string, string> { });
                     EventServiceHelper.MakeLogEntry("ProcessingError", this.ProviderEvent, ex, AppDomain.CurrentDomain.FriendlyName, Severity.CRITICAL);
                     return this.DemographicsResponseHelper.Response;
+                }
+                finally
+                {
+                    // Once the call has returned or failed no request is pending, so Abort releases
+                    // the channel at once and, unlike Close, cannot throw over the status set above.
+                    if (null != _profileServiceClient)
+                    {
+                        _profileServiceClient.Abort();
+                    }
                 }
 
                 UpdateProviderEvent(Mode.END);
@@ -1531,9 +1551,10 @@ namespace Renmevik
                 EventServiceHelper.MakeLogEntry("Sending GetProfile request to Renmevik", this.ProviderEvent, AppDomain.CurrentDomain.FriendlyName, request, Obvifen.MMS.Entities.Performance.Severity.INFO);
 
                 this.ProviderEvent.StartDateTime = DateTime.Now;
+                MSCustomerProfilePortType_v3Client _profileServiceClient = null;
                 try
                 {
-                    MSCustomerProfilePortType_v3Client _profileServiceClient = new MSCustomerProfilePortType_v3Client();
+                    _profileServiceClient = new MSCustomerProfilePortType_v3Client();
                     response = _profileServiceClient.GetProfile(request);
                 }
                 catch (FaultException ex)
@@ -1556,6 +1577,15 @@ namespace Renmevik
                     this.PointBalanceResponseHelper.AppendError(ErrorFields.SUBSYTEM_EXCEPTION, new Dictionary<string, string> { });
                     EventServiceHelper.MakeLogEntry("ProcessingError", this.ProviderEvent, ex, AppDomain.CurrentDomain.FriendlyName, Severity.CRITICAL);
                     return this.PointBalanceResponseHelper.Response;
+                }
+                finally
+                {
+                    // Once the call has returned or failed no request is pending, so Abort releases
+                    // the channel at once and, unlike Close, cannot throw over the status set above.
+                    if (null != _profileServiceClient)
+                    {
+                        _profileServiceClient.Abort();
+                    }
                 }
 
                 UpdateProviderEvent(Mode.END);
@@ -1609,9 +1639,10 @@ namespace Renmevik
                 EventServiceHelper.MakeLogEntry("Sending OrderAwardByPoints request to Renmevik", this.ProviderEvent, AppDomain.CurrentDomain.FriendlyName, request, Obvifen.MMS.Entities.Performance.Severity.INFO);
 
                 this.ProviderEvent.StartDateTime = DateTime.Now;
+                MSAwardProcessorPortType_v3Client _awardServiceClient = null;
                 try
                 {
-                    MSAwardProcessorPortType_v3Client _awardServiceClient = new MSAwardProcessorPortType_v3Client();
+                    _awardServiceClient = new MSAwardProcessorPortType_v3Client();
                     response = _awardServiceClient.OrderAwardByPoints(request);
                 }
                 catch (FaultException ex)
@@ -1634,6 +1665,15 @@ namespace Renmevik
                     this.RedeemPointsResponseHelper.AppendError(ErrorFields.SUBSYTEM_EXCEPTION, new Dictionary<string, string> { });
                     EventServiceHelper.MakeLogEntry("ProcessingError", this.ProviderEvent, ex, AppDomain.CurrentDomain.FriendlyName, Severity.CRITICAL);
                     return this.RedeemPointsResponseHelper.Response;
+                }
+                finally
+                {
+                    // Once the call has returned or failed no request is pending, so Abort releases
+                    // the channel at once and, unlike Close, cannot throw over the status set above.
+                    if (null != _awardServiceClient)
+                    {
+                        _awardServiceClient.Abort();
+                    }
                 }
 
                 UpdateProviderEvent(Mode.END);

@@ -5,6 +5,7 @@ namespace Renmevik.Tests
     using System.IO;
     using System.Linq;
     using System.Net;
+    using System.Net.NetworkInformation;
     using System.Net.Sockets;
     using MarsFramework;
     using MarsFramework.Entities;
@@ -68,6 +69,15 @@ namespace Renmevik.Tests
                 appData);
         }
 
+        /// <summary>
+        /// The plug-in's connections to the replacement that are still open.
+        /// </summary>
+        private int OpenConnections()
+        {
+            int port = new Uri(this.server.CustomerProfileUrl).Port;
+            return IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections().Count(connection => connection.RemoteEndPoint.Port == port && connection.State == TcpState.Established);
+        }
+
         private long Balance(string accountIdentifier)
         {
             return this.service.PointBalance(Request(new ParticipantIdentity { accountIdentifier = accountIdentifier })).participant.pointBalance.pointBalance;
@@ -103,6 +113,7 @@ namespace Renmevik.Tests
             Assert.Equal(
                 new[] { "Mobile +41 79 000 0202 ", "Home N/A ", "Work +41 44 000 0202 7" },
                 contact.contactNumbers.Select(n => n.phoneType + " " + n.phoneNumber + " " + n.extension));
+            Assert.Equal(0, this.OpenConnections());
         }
 
         [Fact]
@@ -121,6 +132,7 @@ namespace Renmevik.Tests
             Assert.Equal(new[] { "HOME", "WORK" }, contact.addresses.Select(a => a.addressType));
             Assert.Equal("chiara.rossi@example.com", contact.emailAddress);
             Assert.Equal(new[] { "+39 333 000 0303", "+39 011 000 0303", "+39 011 000 0313" }, contact.contactNumbers.Select(n => n.phoneNumber));
+            Assert.Equal(0, this.OpenConnections());
         }
 
         [Fact]
@@ -131,6 +143,7 @@ namespace Renmevik.Tests
             Assert.Equal(Code(ErrorFields.SUCCESS), result.status.StatusCode);
             Assert.Equal("100000001", result.participant.participantIdentity.accountIdentifier);
             Assert.Equal(50000, result.participant.pointBalance.pointBalance);
+            Assert.Equal(0, this.OpenConnections());
         }
 
         [Fact]
@@ -141,6 +154,7 @@ namespace Renmevik.Tests
             Assert.Equal(Code(ErrorFields.SUCCESS), result.status.StatusCode);
             Assert.Equal("RC00000001", result.transactionInformation.transactionReferenceCode);
             Assert.Equal(48500, this.Balance("100000001"));
+            Assert.Equal(0, this.OpenConnections());
         }
 
         [Fact]
