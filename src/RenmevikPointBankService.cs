@@ -2038,10 +2038,10 @@ namespace Renmevik
 
         /// <summary>
         /// Builds a status from a pipe-separated error definition laid out as "code|detail|status
-        /// message". The status message at index 2 is always read, and the detail at index 1 is
-        /// read when populateDetailedMessage is true, so definitions passed here need all three
-        /// parts. A code that does not parse as an integer becomes 0, which the fault mappers treat
-        /// as "not yet mapped".
+        /// message". The status message at index 2 is always set, and the detail at index 1 is
+        /// added when populateDetailedMessage is true; a part the definition lacks is left empty.
+        /// A code that does not parse as an integer becomes 0, which the fault mappers treat as
+        /// "not yet mapped".
         /// </summary>
         private ServiceStatus PopulateStatus(string errorMessage, Dictionary<string, string> parameters, bool populateDetailedMessage)
         {
@@ -2066,24 +2066,24 @@ namespace Renmevik
 
                     if (populateDetailedMessage)
                     {
-                        detailedMsg = error[1];
+                        detailedMsg = error.Length > 1 ? error[1] : string.Empty;
 
                         if (parameters != null)
                         {
-                            // Each key is replaced as plain text, and the braces around it are
-                            // removed afterwards. Brace stripping only happens inside this loop,
-                            // so with null parameters any braces in the detail stay as they are.
+                            // Each {key} placeholder is replaced with its value, and the braces of
+                            // any left without a value are removed afterwards. With null
+                            // parameters any braces in the detail stay as they are.
                             foreach (KeyValuePair<string, string> param in parameters)
                             {
-                                detailedMsg = detailedMsg.Replace(string.Format("{0}", param.Key), param.Value);
-                                detailedMsg = detailedMsg.Replace("{", "");
-                                detailedMsg = detailedMsg.Replace("}", "");
+                                detailedMsg = detailedMsg.Replace(string.Format("{{{0}}}", param.Key), param.Value);
                             }
+                            detailedMsg = detailedMsg.Replace("{", "");
+                            detailedMsg = detailedMsg.Replace("}", "");
                         }
                         serviceStatus.DetailedMessage.Add(detailedMsg);
                     }
 
-                    serviceStatus.StatusMessage = error[2];
+                    serviceStatus.StatusMessage = error.Length > 2 ? error[2] : string.Empty;
                 }
             }
             catch

@@ -49,20 +49,19 @@ namespace Renmevik.Utilities
 			if (error.Length > 0)
 			{
 				Response.status.StatusCode = int.TryParse(error[0], out statusCode) ? statusCode : 0;
-				detailedMessage = error[1];
+				detailedMessage = error.Length > 1 ? error[1] : string.Empty;
 				foreach (KeyValuePair<string, string> pair in parameters)
 				{
-					// Each key is replaced as plain text wherever it occurs, not only inside
-					// braces.
-					detailedMessage = detailedMessage.Replace(string.Format("{0}", pair.Key), pair.Value);
-                    // Braces are removed only when there is at least one parameter.
-                    detailedMessage = detailedMessage.Replace("{", "");
-                    detailedMessage = detailedMessage.Replace("}", "");
+					detailedMessage = detailedMessage.Replace(string.Format("{{{0}}}", pair.Key), pair.Value);
 				}
+				// Once every {key} placeholder is filled, the braces of any left without a value are
+				// stripped.
+				detailedMessage = detailedMessage.Replace("{", "");
+				detailedMessage = detailedMessage.Replace("}", "");
 
 				Response.status.DetailedMessage = new Collection<string>();
 				Response.status.DetailedMessage.Add(detailedMessage);
-				Response.status.StatusMessage = error[2];
+				Response.status.StatusMessage = error.Length > 2 ? error[2] : string.Empty;
 			}
 		}
 	}

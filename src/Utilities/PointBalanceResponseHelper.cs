@@ -39,21 +39,21 @@ namespace Renmevik.Utilities
             if (error.Length > 0)
             {
                 Response.status.StatusCode = int.TryParse(error[0], out statusCode) ? statusCode : 0;
-                detailedMessage = error[1];
+                detailedMessage = error.Length > 1 ? error[1] : string.Empty;
                 foreach (KeyValuePair<string, string> pair in parameters)
                 {
-                    // Keys are replaced as plain text wherever they occur, then all braces are
-                    // dropped.
-                    detailedMessage = detailedMessage.Replace(string.Format("{0}", pair.Key), pair.Value);
-                    detailedMessage = detailedMessage.Replace("{", "");
-                    detailedMessage = detailedMessage.Replace("}", "");
+                    detailedMessage = detailedMessage.Replace(string.Format("{{{0}}}", pair.Key), pair.Value);
                 }
+                // Once every {key} placeholder is filled, the braces of any left without a value are
+                // stripped.
+                detailedMessage = detailedMessage.Replace("{", "");
+                detailedMessage = detailedMessage.Replace("}", "");
 
                 // Replaces any detailed messages already present, so only the latest error is
                 // kept.
                 Response.status.DetailedMessage = new Collection<string>();
                 Response.status.DetailedMessage.Add(detailedMessage);
-                Response.status.StatusMessage = error[2];
+                Response.status.StatusMessage = error.Length > 2 ? error[2] : string.Empty;
             }
         }
     }

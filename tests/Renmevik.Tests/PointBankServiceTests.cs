@@ -8,6 +8,7 @@ namespace Renmevik.Tests
     using Obvifen.MMS.Entities.Core;
     using Obvifen.MMS.Entities.Performance;
     using Obvifen.MMS.Entities.PointsBank;
+    using Renmevik.Utilities;
     using Xunit;
 
     /// <summary>
@@ -94,6 +95,16 @@ namespace Renmevik.Tests
             options.redemptionDetails.redemptionInformation.invoiceId = "INV-1";
             status = service.RedeemPoints(Request(options)).status;
             Assert.Equal("Required field pointAmount is missing", Assert.Single(status.DetailedMessage));
+        }
+
+        [Fact]
+        public void ErrorDefinitionWithoutDetailOrStatusStillSetsTheCode()
+        {
+            AccountInfoResponseHelper helper = new AccountInfoResponseHelper();
+
+            helper.AppendError("1005", new Dictionary<string, string>());
+
+            Assert.Equal(1005, helper.Response.status.StatusCode);
         }
 
         [Fact]
