@@ -1270,8 +1270,8 @@ namespace Renmevik
                 // If we have more than 1 reward program included
                 if (rewardProgramDetailType.Length > 1)
                 {
-                    // If the first two programs differ in their preferred flag, one of them is preferred and we should check
-                    if (rewardProgramDetailType[0].PreferredProgramFlag.CompareTo(rewardProgramDetailType[1].PreferredProgramFlag) != 0)
+                    // If any program differs from the first in its preferred flag, one of them is preferred and we should check
+                    if (rewardProgramDetailType.Any(program => program.PreferredProgramFlag.CompareTo(rewardProgramDetailType[0].PreferredProgramFlag) != 0))
                     {
                         // Loop through all the program types
                         for (var i = 0; i < rewardProgramDetailType.Length; i++)
@@ -2166,8 +2166,8 @@ namespace Renmevik
             if (accountParamCollection != null)
             {
                 // Only the first PRODUCTSEGMENTOVERRIDE entry (matched case-insensitively) is
-                // used. Every entry needs a non-null parmName, since ToUpper is called on it.
-                var param = accountParamCollection.Where(p => p.parmName.ToUpper() == "PRODUCTSEGMENTOVERRIDE");
+                // used. Entries without a parmName are skipped.
+                var param = accountParamCollection.Where(p => null != p.parmName && p.parmName.ToUpper() == "PRODUCTSEGMENTOVERRIDE");
 
                 if (param.Count() != 0)
                 {

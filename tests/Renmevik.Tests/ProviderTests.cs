@@ -216,8 +216,7 @@ namespace Renmevik.Tests
 
         /// <summary>
         /// Levels S, G and P (any case) are Elite; a preferred program RCR adds "Ritz "; an override
-        /// of Renmevik or Ritz picks the prefix; with no preferred program decided the segment stays
-        /// empty.
+        /// of Renmevik or Ritz picks the prefix; the preferred program need not be among the first two.
         /// </summary>
         [Theory]
         [InlineData("100000001", null, "Ritz Elite")]
@@ -225,7 +224,7 @@ namespace Renmevik.Tests
         [InlineData("100000002", null, "Non-Elite")]
         [InlineData("100000002", "ritz", "Ritz Non-Elite")]
         [InlineData(Uuid, null, "Elite")]
-        [InlineData("100000004", "Ritz", "")]
+        [InlineData("100000004", "Ritz", "Ritz Elite")]
         public void ProductSegmentFollowsLevelPreferredProgramAndOverride(string accountIdentifier, string overrideProgram, string productSegment)
         {
             ParticipantIdentity identity = new ParticipantIdentity { accountIdentifier = accountIdentifier };
