@@ -1135,20 +1135,20 @@ namespace Renmevik
                         {
                             foreach (var address in response.ProfileReturn.CustomerInfo.AddressComponent.AddressList)
                             {
-                                Address addresItem = new Address();
+                                Address addressItem = new Address();
                                 if (null != address.AddressLine1)
                                 {
-                                    addresItem.addressLine1 = address.AddressLine1;
+                                    addressItem.addressLine1 = address.AddressLine1;
                                 }
 
                                 if (null != address.AddressLine2)
                                 {
-                                    addresItem.addressLine2 = address.AddressLine2;
+                                    addressItem.addressLine2 = address.AddressLine2;
                                 }
 
                                 if (null != address.AddressLine3)
                                 {
-                                    addresItem.addressLine3 = address.AddressLine3;
+                                    addressItem.addressLine3 = address.AddressLine3;
                                 }
 
                                 if (null != address.AddressType1)
@@ -1157,35 +1157,35 @@ namespace Renmevik
                                     // type leaves addressType unset.
                                     if (address.AddressType1.ToString().Equals("H"))
                                     {
-                                        addresItem.addressType = "HOME";
+                                        addressItem.addressType = "HOME";
                                     }
                                     else if (address.AddressType1.ToString().Equals("W"))
                                     {
-                                        addresItem.addressType = "WORK";
+                                        addressItem.addressType = "WORK";
                                     }
                                 }
 
                                 if (null != address.City)
                                 {
-                                    addresItem.city = address.City;
+                                    addressItem.city = address.City;
                                 }
 
                                 if (null != address.Country)
                                 {
-                                    addresItem.countryCode = address.Country;
+                                    addressItem.countryCode = address.Country;
                                 }
 
                                 if (null != address.PostalCode)
                                 {
-                                    addresItem.postalCode = address.PostalCode;
+                                    addressItem.postalCode = address.PostalCode;
                                 }
 
                                 if (null != address.StateProvince)
                                 {
-                                    addresItem.stateProvince = address.StateProvince;
+                                    addressItem.stateProvince = address.StateProvince;
                                 }
 
-                                addressCollection.Add(addresItem);
+                                addressCollection.Add(addressItem);
                             }
                         }
                     }
@@ -1420,20 +1420,20 @@ namespace Renmevik
                         {
                             foreach (var address in response.ProfileReturn.CustomerInfo.AddressComponent.AddressList)
                             {
-                                Address addresItem = new Address();
+                                Address addressItem = new Address();
                                 if (null != address)
                                 {
-                                    addresItem.addressLine1 = address.AddressLine1;
+                                    addressItem.addressLine1 = address.AddressLine1;
                                 }
 
                                 if (null != address.AddressLine2)
                                 {
-                                    addresItem.addressLine2 = address.AddressLine2;
+                                    addressItem.addressLine2 = address.AddressLine2;
                                 }
 
                                 if (null != address.AddressLine3)
                                 {
-                                    addresItem.addressLine3 = address.AddressLine3;
+                                    addressItem.addressLine3 = address.AddressLine3;
                                 }
 
                                 if (null != address.AddressType1)
@@ -1442,35 +1442,35 @@ namespace Renmevik
                                     // ToString, unlike the account-info mapping.
                                     if (address.AddressType1.Equals("H"))
                                     {
-                                        addresItem.addressType = "HOME";
+                                        addressItem.addressType = "HOME";
                                     }
                                     else if (address.AddressType1.Equals("W"))
                                     {
-                                        addresItem.addressType = "WORK";
+                                        addressItem.addressType = "WORK";
                                     }
                                 }
 
                                 if (null != address.City)
                                 {
-                                    addresItem.city = address.City;
+                                    addressItem.city = address.City;
                                 }
 
                                 if (null != address.Country)
                                 {
-                                    addresItem.countryCode = address.Country;
+                                    addressItem.countryCode = address.Country;
                                 }
 
                                 if (null != address.PostalCode)
                                 {
-                                    addresItem.postalCode = address.PostalCode;
+                                    addressItem.postalCode = address.PostalCode;
                                 }
 
                                 if (null != address.StateProvince)
                                 {
-                                    addresItem.stateProvince = address.StateProvince;
+                                    addressItem.stateProvince = address.StateProvince;
                                 }
 
-                                addressCollection.Add(addresItem);
+                                addressCollection.Add(addressItem);
                             }
                         }
                     }
@@ -1879,7 +1879,7 @@ namespace Renmevik
                         // be made on the base reference the catch blocks pass in.
                         if (exception is FaultException<Renmevik.RenmevikObjects.CustomerProfile.DataValidationFailureFaultType>)
                         {
-                            // Retrieve validatino error fault exceptions
+                            // Retrieve validation error fault exceptions
                             Renmevik.RenmevikObjects.CustomerProfile.DataValidationFailureFaultType validationFaults =
                                 messageFault.GetDetail<Renmevik.RenmevikObjects.CustomerProfile.DataValidationFailureFaultType>();
 
@@ -1958,7 +1958,7 @@ namespace Renmevik
                     {
                         if (exception is FaultException<Renmevik.RenmevikObjects.AwardProcessor.DataValidationFailureFaultType>)
                         {
-                            // Retrieve validatino error fault exceptions
+                            // Retrieve validation error fault exceptions
                             Renmevik.RenmevikObjects.AwardProcessor.DataValidationFailureFaultType validationFaults =
                                 messageFault.GetDetail<Renmevik.RenmevikObjects.AwardProcessor.DataValidationFailureFaultType>();
 
@@ -2129,7 +2129,7 @@ namespace Renmevik
             var effectiveSegment = string.Empty;
             var readableSegment = string.Empty;
             var productSegment = string.Empty;
-            var ovverrideProgram = string.Empty;
+            var overrideProgram = string.Empty;
 
             // levelCode must be non-null here, because ToUpper is called on it directly.
             switch (levelCode.ToUpper())
@@ -2171,44 +2171,44 @@ namespace Renmevik
 
                 if (param.Count() != 0)
                 {
-                    ovverrideProgram = param.ElementAt(0).parmValue;
+                    overrideProgram = param.ElementAt(0).parmValue;
                 }
 
                 // The override only picks the prefix. "RENMEVIK" removes "Ritz " and "RITZ" adds
                 // it, while the Elite or Non-Elite part always comes from the level. Worked
                 // example: "Ritz Elite" with override "Renmevik" gives "Elite". Any other override
                 // value leaves the segment unchanged.
-                if (!string.IsNullOrEmpty(ovverrideProgram) || !string.IsNullOrEmpty(productSegment))
+                if (!string.IsNullOrEmpty(overrideProgram) || !string.IsNullOrEmpty(productSegment))
                 {
-                    if (productSegment.ToUpper() == "ELITE" && ovverrideProgram.ToUpper() == "RENMEVIK")
+                    if (productSegment.ToUpper() == "ELITE" && overrideProgram.ToUpper() == "RENMEVIK")
                     {
                         productSegment = "Elite";
                     }
-                    else if (productSegment.ToUpper() == "ELITE" && ovverrideProgram.ToUpper() == "RITZ")
+                    else if (productSegment.ToUpper() == "ELITE" && overrideProgram.ToUpper() == "RITZ")
                     {
                         productSegment = "Ritz Elite";
                     }
-                    else if (productSegment.ToUpper() == "NON-ELITE" && ovverrideProgram.ToUpper() == "RENMEVIK")
+                    else if (productSegment.ToUpper() == "NON-ELITE" && overrideProgram.ToUpper() == "RENMEVIK")
                     {
                         productSegment = "Non-Elite";
                     }
-                    else if (productSegment.ToUpper() == "NON-ELITE" && ovverrideProgram.ToUpper() == "RITZ")
+                    else if (productSegment.ToUpper() == "NON-ELITE" && overrideProgram.ToUpper() == "RITZ")
                     {
                         productSegment = "Ritz Non-Elite";
                     }
-                    else if (productSegment.ToUpper() == "RITZ ELITE" && ovverrideProgram.ToUpper() == "RENMEVIK")
+                    else if (productSegment.ToUpper() == "RITZ ELITE" && overrideProgram.ToUpper() == "RENMEVIK")
                     {
                         productSegment = "Elite";
                     }
-                    else if (productSegment.ToUpper() == "RITZ ELITE" && ovverrideProgram.ToUpper() == "RITZ")
+                    else if (productSegment.ToUpper() == "RITZ ELITE" && overrideProgram.ToUpper() == "RITZ")
                     {
                         productSegment = "Ritz Elite";
                     }
-                    else if (productSegment.ToUpper() == "RITZ NON-ELITE" && ovverrideProgram.ToUpper() == "RENMEVIK")
+                    else if (productSegment.ToUpper() == "RITZ NON-ELITE" && overrideProgram.ToUpper() == "RENMEVIK")
                     {
                         productSegment = "Non-Elite";
                     }
-                    else if (productSegment.ToUpper() == "RITZ NON-ELITE" && ovverrideProgram.ToUpper() == "RITZ")
+                    else if (productSegment.ToUpper() == "RITZ NON-ELITE" && overrideProgram.ToUpper() == "RITZ")
                     {
                         productSegment = "Ritz Non-Elite";
                     }

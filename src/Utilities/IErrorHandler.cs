@@ -11,7 +11,7 @@ namespace Renmevik.Utilities
         /// Append error message to parent object
         /// </summary>
         /// <param name="errorMessage">Error message</param>
-        /// <param name="parameters">Paramaters that caused the error</param>
+        /// <param name="parameters">Parameters that caused the error</param>
         void AppendError(string errorMessage, Dictionary<string, string> parameters);
     }
 }
