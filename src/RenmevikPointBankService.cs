@@ -441,7 +441,7 @@ namespace Renmevik
                 }
                 else
                 {
-                    EventServiceHelper.MakeLogEntry("Validation Failed", this.marsEvent, AppDomain.CurrentDomain.FriendlyName, response.status.DetailedMessage[0].ToString(), Obvifen.MMS.Entities.Performance.Severity.INFO);
+                    EventServiceHelper.MakeLogEntry("Validation Failed", this.marsEvent, AppDomain.CurrentDomain.FriendlyName, response.status.DetailedMessage[0], Obvifen.MMS.Entities.Performance.Severity.INFO);
                 }
             }
             catch
@@ -497,7 +497,7 @@ namespace Renmevik
                 }
                 else
                 {
-                    EventServiceHelper.MakeLogEntry("Validation Failed", this.marsEvent, AppDomain.CurrentDomain.FriendlyName, response.status.DetailedMessage[0].ToString(), Obvifen.MMS.Entities.Performance.Severity.INFO);
+                    EventServiceHelper.MakeLogEntry("Validation Failed", this.marsEvent, AppDomain.CurrentDomain.FriendlyName, response.status.DetailedMessage[0], Obvifen.MMS.Entities.Performance.Severity.INFO);
                 }
             }
             catch
@@ -530,7 +530,7 @@ namespace Renmevik
                 }
                 else
                 {
-                    EventServiceHelper.MakeLogEntry("Validation Failed", this.marsEvent, AppDomain.CurrentDomain.FriendlyName, response.status.DetailedMessage[0].ToString(), Obvifen.MMS.Entities.Performance.Severity.INFO);
+                    EventServiceHelper.MakeLogEntry("Validation Failed", this.marsEvent, AppDomain.CurrentDomain.FriendlyName, response.status.DetailedMessage[0], Obvifen.MMS.Entities.Performance.Severity.INFO);
                 }
             }
             catch
@@ -564,7 +564,7 @@ namespace Renmevik
                 }
                 else
                 {
-                    EventServiceHelper.MakeLogEntry("Validation Failed", this.marsEvent, AppDomain.CurrentDomain.FriendlyName, response.status.DetailedMessage[0].ToString(), Obvifen.MMS.Entities.Performance.Severity.INFO);
+                    EventServiceHelper.MakeLogEntry("Validation Failed", this.marsEvent, AppDomain.CurrentDomain.FriendlyName, response.status.DetailedMessage[0], Obvifen.MMS.Entities.Performance.Severity.INFO);
                 }
             }
             catch
@@ -1155,11 +1155,11 @@ namespace Renmevik
                                 {
                                     // Only the address types "H" and "W" are mapped. Any other
                                     // type leaves addressType unset.
-                                    if (address.AddressType1.ToString().Equals("H"))
+                                    if (address.AddressType1.Equals("H"))
                                     {
                                         addressItem.addressType = "HOME";
                                     }
-                                    else if (address.AddressType1.ToString().Equals("W"))
+                                    else if (address.AddressType1.Equals("W"))
                                     {
                                         addressItem.addressType = "WORK";
                                     }
@@ -1438,8 +1438,6 @@ namespace Renmevik
 
                                 if (null != address.AddressType1)
                                 {
-                                    // AddressType is compared with Equals directly, without
-                                    // ToString, unlike the account-info mapping.
                                     if (address.AddressType1.Equals("H"))
                                     {
                                         addressItem.addressType = "HOME";
@@ -1754,10 +1752,9 @@ namespace Renmevik
                 // "Renmevik.GetProfile". The client name comes from this.marsEvent, so marsEvent
                 // must be assigned before any provider call.
                 this.ProviderEvent = this.InitializeEvent(clientName + "." + operationName, this.marsEvent.ClientName, parentEvent);
-                MMSEvent _providerEvent = this.ProviderEvent as MMSEvent;
                 // The event is recorded at creation in START mode, and recorded again by
                 // UpdateProviderEvent with its end state.
-                EventServiceHelper.CreateEvent(_providerEvent);
+                EventServiceHelper.CreateEvent(this.ProviderEvent as MMSEvent);
             }
             catch
             {
@@ -1777,8 +1774,7 @@ namespace Renmevik
                 // duration covers the external call.
                 this.ProviderEvent.EndDateTime = System.DateTime.Now;
                 this.ProviderEvent.Mode = mode;
-                MMSEvent _providerEvent = this.ProviderEvent as MMSEvent;
-                EventServiceHelper.CreateEvent(_providerEvent);
+                EventServiceHelper.CreateEvent(this.ProviderEvent as MMSEvent);
             }
             catch
             {
